@@ -35,7 +35,7 @@ namespace SymeVex.APSB
 
         private void LoadAssets()
         {
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "SymeVex.APSB");
+            new Harmony("SymeVex.APSB").PatchAll(Assembly.GetExecutingAssembly());
 
             // Uses the same id string as the Harmony instance above.
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "SymeVex.APSB", "", "", "apsb", "");

@@ -25,8 +25,6 @@ namespace SymeVex.APSB
 
         internal new static ManualLogSource Logger;
 
-        public APSBPlugin() { }
-
         void Awake()
         {
             Logger = base.Logger;
